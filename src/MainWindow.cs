@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using Telerik.Windows.Controls;
+
+namespace StackedBar_Grouping {
+    public partial class MainWindow : Window {
+         public MainWindow() {
+            InitializeComponent();
+        }
+    }
+
+     public class App : Application {
+
+         public void InitializeComponent() {
+             this.StartupUri = new Uri("MainWindow.xaml", UriKind.Relative);
+         }
+
+         /// <summary>
+         /// WPF requires the UI thread to be single-threaded apartment; without this attribute,
+         /// creating the window throws.
+         /// </summary>
+         [STAThread()]
+         public static void Main() {
+             App app = new App();
+             // StartupUri must be set before Run, which then loads MainWindow.xaml as the first
+             // window.
+             app.InitializeComponent();
+             app.Run();
+         }
+     }
+
+    public class ExampleViewModel {
+
+        private List<List<DataObject>> _data;
+
+        public List<List<DataObject>> Data {
+            get {
+                return this._data;
+            }
+        }
+
+         public ExampleViewModel() {
+             List<List<DataObject>> d = new List<List<DataObject>>();
+             // Each inner list holds exactly one entry; entries sharing a group code form one
+             // group.
+             d.Add(new List<DataObject>(){new DataObject("BC","111",200)});
+             d.Add(new List<DataObject>() { new DataObject("Al", "222", 99) });
+             d.Add(new List<DataObject>() { new DataObject("Ba", "222", 99) });
+             d.Add(new List<DataObject>() { new DataObject("BV", "333", 250) });
+
+             this._data = d;
+         }
+
+    }
+}
