@@ -53,4 +53,35 @@ namespace StackedBar_Grouping {
          }
 
     }
+
+    public class DataObject {
+
+        private string _name;
+        private string _group;
+        private int _value;
+
+        public string Name {
+            get {
+                return this._name;
+            }
+        }
+
+        public string Group {
+            get {
+                return this._group;
+            }
+        }
+
+        public int Value {
+            get {
+                return this._value;
+            }
+        }
+
+        public DataObject(string name, string group, int value) {
+            this._name = name;
+            this._group = group;
+            this._value = value;
+        }
+    }
 }
