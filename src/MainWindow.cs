@@ -7,6 +7,18 @@ namespace StackedBar_Grouping {
     public partial class MainWindow : Window {
          public MainWindow() {
             InitializeComponent();
+            ExampleViewModel viewModel = new ExampleViewModel();
+            for (int i = 0; i < viewModel.Data.Count; i++) {
+                DataObject entry = viewModel.Data[i][0];
+                SeriesMapping mapping = new SeriesMapping() {
+                    CollectionIndex = i,
+                    LegendLabel = entry.Name,
+                    SeriesDefinition = new StackedBarSeriesDefinition() { StackGroupName = entry.Group }
+                };
+                mapping.ItemMappings.Add(new ItemMapping("Value", DataPointMember.YValue));
+                this.RadChart1.SeriesMappings.Add(mapping);
+            }
+            this.RadChart1.ItemsSource = viewModel.Data;
         }
     }
 
